@@ -1,0 +1,4 @@
+public interface GameInterface
+{
+	void SetInterface(GameInterface gameInterface);
+}

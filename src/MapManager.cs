@@ -1,0 +1,9 @@
+public class MapManager
+{
+	public static MapManager Instance;
+
+	public MapManager()
+	{
+		Instance = this;
+	}
+}
