@@ -10,8 +10,7 @@ public class GameContext : MonoBehaviour
 		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		// Unity's bool conversion also treats a destroyed context as missing. Any later duplicate
 		// destroys its own GameObject, and the first live instance stays in the static.
-		bool obj = gameContext;
-		if ((bool)obj)
+		if (gameContext)
 		{
 			Object.Destroy(gameObject);
 		}
